@@ -203,11 +203,11 @@ namespace Timer
                 if (settings.trackCount == 3)
                 {
                     // With three tracks, a click on track 3 wraps to 1; otherwise the active track
-                    // is incremented rather than set to trackNumber + 1.
+                    // is the one after the clicked track.
                     if (trackNumber == 3)
                         _actualTrack = 1;
                     else
-                        _actualTrack++;
+                        _actualTrack = trackNumber + 1;
                 }
             }
         }
@@ -421,8 +421,8 @@ namespace Timer
                     {
                         team.order = tempOrder;
                         // Points count down from startingPoints: with 10 starting points, rank 1
-                        // gets 10 and rank 9 gets 2; from rank 10 on the result is 0.
-                        if (settings.startingPoints - team.order > 0)
+                        // gets 10 and rank 10 gets 1; from rank 11 on the result is 0.
+                        if (settings.startingPoints + 1 - team.order > 0)
                             team.points = settings.startingPoints + 1 - team.order;
                         else
                             team.points = 0;
