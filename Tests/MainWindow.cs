@@ -16,7 +16,7 @@ namespace Timer.Tests
     /// </summary>
     class MainWindow : IDisposable
     {
-        public readonly Main Form = new Main();
+        public readonly Main Form;
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
         /// <summary>Called for each FormEditResult that opens; it must close the dialog.</summary>
@@ -25,9 +25,44 @@ namespace Timer.Tests
 
         public MainWindow()
         {
+            FiresportServer.Start();
+            Form = new Main();
             Form.Show();
             _dialogTimer.Tick += (s, e) => AnswerDialogs();
             _dialogTimer.Start();
+        }
+
+        /// <summary>
+        /// One track and one round, so the runs take the starting list in order; men and one
+        /// association's teams are presented and the groups closed in the order given.
+        /// </summary>
+        public static MainWindow OnOneTrack(params int[] groups)
+        {
+            var window = new MainWindow();
+            window.Get<NumericUpDown>("numericUpDownNumberTrackCount").Value = 1;
+            window.Get<NumericUpDown>("numericUpDownRoundCount").Value = 1;
+            window.Click("buttonSetSetings");
+            window.Click("buttonSetManMock");
+            window.Click("buttonSetOneAssociationMock");
+            foreach (int group in groups)
+            {
+                window.Get<ComboBox>("comboBoxCloseCategoriesGroup").SelectedValue = group;
+                window.Click("buttonCloseCategory");
+            }
+            window.Messages.Clear();
+            return window;
+        }
+
+        /// <summary>
+        /// One run as the timer reports it after a reset: the first reading after Reset is skipped
+        /// by the program, the second one carries the track's left and right target.
+        /// </summary>
+        public void Run(int left, int right, string status = "8")
+        {
+            string reading = "2:0:8:" + left + ":8:" + right + ":" + status + ":0:8:0:8:0:8:0:8:0:8:0:8:2";
+            Click("buttonResetTimers");
+            Controler.ShowTime(reading);
+            Controler.ShowTime(reading);
         }
 
         public Controler Controler

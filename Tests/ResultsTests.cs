@@ -10,39 +10,6 @@ namespace Timer.Tests
 {
     public class ResultsTests
     {
-        /// <summary>
-        /// One run as the timer reports it after a reset: the first reading after Reset is skipped
-        /// by the program, the second one carries the track's left and right target.
-        /// </summary>
-        private static void Run(MainWindow window, int left, int right, string status = "8")
-        {
-            string reading = "2:0:8:" + left + ":8:" + right + ":" + status + ":0:8:0:8:0:8:0:8:0:8:0:8:2";
-            window.Click("buttonResetTimers");
-            window.Controler.ShowTime(reading);
-            window.Controler.ShowTime(reading);
-        }
-
-        /// <summary>
-        /// One track and one round, so the runs take the starting list in order; the groups are
-        /// closed in the order given.
-        /// </summary>
-        private static MainWindow WindowOnOneTrack(params int[] groups)
-        {
-            var window = new MainWindow();
-            window.Get<NumericUpDown>("numericUpDownNumberTrackCount").Value = 1;
-            window.Get<NumericUpDown>("numericUpDownRoundCount").Value = 1;
-            window.Click("buttonSetSetings");
-            window.Click("buttonSetManMock");
-            window.Click("buttonSetOneAssociationMock");
-            foreach (int group in groups)
-            {
-                window.Get<ComboBox>("comboBoxCloseCategoriesGroup").SelectedValue = group;
-                window.Click("buttonCloseCategory");
-            }
-            window.Messages.Clear();
-            return window;
-        }
-
         private static string[] StartingTeams(MainWindow window)
         {
             return window.Items("listBoxFirstTrack").Where(item => !item.StartsWith("*")).Select(item => item.Substring(item.IndexOf(" - ") + 3)).ToArray();
@@ -56,13 +23,13 @@ namespace Timer.Tests
         [Fact]
         public void ResultsShowRankPerCategoryFilterAndEditDialogStoresNewTimes()
         {
-            using (var window = WindowOnOneTrack(2, 1))
+            using (var window = MainWindow.OnOneTrack(2, 1))
             {
                 var starting = StartingTeams(window).Skip(1).ToArray();
-                Run(window, 19000, 19990);
-                Run(window, 18000, 17000);
-                Run(window, 16500, 16000);
-                Run(window, 15000, 15500, "2");
+                window.Run(19000, 19990);
+                window.Run(18000, 17000);
+                window.Run(16500, 16000);
+                window.Run(15000, 15500, "2");
                 window.Click("buttonFirstTrackInvalid");
 
                 DataGridView grid = window.Get<DataGridView>("dataGridViewResults");
@@ -102,10 +69,10 @@ namespace Timer.Tests
         [Fact]
         public void PointsCountDownFromStartingPointsToOneAtRankTen()
         {
-            using (var window = WindowOnOneTrack(1))
+            using (var window = MainWindow.OnOneTrack(1))
             {
                 for (int run = 0; run < 11; run++)
-                    Run(window, 15000 + run * 100, 14000);
+                    window.Run(15000 + run * 100, 14000);
 
                 Assert.Equal(Enumerable.Range(1, 11), window.Controler.GetDataTableResults().Rows.Cast<DataRow>().Select(row => ((Team)row[0]).order));
                 Assert.Equal(new[] { 10, 9, 8, 7, 6, 5, 4, 3, 2, 1, 0 }, window.Controler.dtResults.Rows.Cast<DataRow>().Select(row => ((Team)row[0]).points));
@@ -115,13 +82,13 @@ namespace Timer.Tests
         [Fact]
         public void ExportToCsvWritesHeaderAndOneRowPerTeamToDesktop()
         {
-            using (var window = WindowOnOneTrack(1))
+            using (var window = MainWindow.OnOneTrack(1))
             {
                 window.Click("buttonExportToCSV");
                 Assert.Equal("Nejsou žádné výsledky k exortu do CSV.", window.Messages.Single());
 
-                Run(window, 18000, 17000);
-                Run(window, 16500, 16000, "2");
+                window.Run(18000, 17000);
+                window.Run(16500, 16000, "2");
                 window.Click("buttonFirstTrackInvalid");
                 Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
                 window.Messages.Clear();

@@ -28,7 +28,7 @@ namespace Interconnection
 
         public static string CreateEndPoint(string domain)
         {
-            return "https://" + domain + ".firesport.eu";
+            return Environment.GetEnvironmentVariable("FIRESPORT_ENDPOINT") ?? "https://" + domain + ".firesport.eu";
         }
 
         private void SetVariables(string domain)
