@@ -1,10 +1,17 @@
 #!/usr/bin/env bash
 # Builds the program and starts it with its stand-ins from stubs/: the firesport website on
-# 127.0.0.1:8765. Needs an X display; the stand-ins stop when the program closes.
+# 127.0.0.1:8765 and the timer device on COM10 (port 10, the default in Nastavení), with the
+# serial-line shim preloaded. The device's runs may be given as arguments (see
+# stubs/timer_device.py). Needs an X display; the stand-ins stop when the program closes.
 set -euo pipefail
 cd "$(dirname "$0")"
+runs=("$@")
+[ ${#runs[@]} -gt 0 ] || runs=(x,x 17250,18010 16480,16950 19120,x 15870,16230)
 dotnet build -v q -nologo
+gcc -shared -fPIC -o stubs/serial_shim.so stubs/serial_shim.c -ldl
+out=002_Timer/bin/Debug/net48
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 python3 stubs/firesport_server.py --port 8765 &
-cd 002_Timer/bin/Debug/net48
-FIRESPORT_ENDPOINT=http://127.0.0.1:8765 MONO_IOMAP=all mono Timer.exe
+python3 stubs/timer_device.py --port 10 --dir "$out" "${runs[@]}" &
+cd "$out"
+FIRESPORT_ENDPOINT=http://127.0.0.1:8765 LD_PRELOAD="$OLDPWD/stubs/serial_shim.so" MONO_IOMAP=all mono Timer.exe

@@ -26,11 +26,11 @@ namespace Timer.Tests
                 Assert.Equal(new[] { "Pro rok 2024 nejsou na firesportu vytvořeny žádné závody" }, Competitions(window));
 
                 window.Get<NumericUpDown>("numericUpDownFiresportYear").Value = 2026;
-                int mark = FiresportServer.Mark;
+                int mark = FiresportServer.Process.Mark;
                 window.Get<ComboBox>("comboBoxFiresportLeague").SelectedIndex = 1;
                 Assert.Equal("posazavskaliga", window.Controler.settings.currentLeguage);
                 Assert.Equal(new[] { "Pohár starosty obce", "Noční útok" }, Competitions(window));
-                Assert.Contains("/web_souteze.php sel: rok=2026 -> 2 competitions", FiresportServer.Lines(mark, 1));
+                Assert.Contains("/web_souteze.php sel: rok=2026 -> 2 competitions", FiresportServer.Process.Lines(mark, 1));
             }
         }
 
@@ -73,10 +73,10 @@ namespace Timer.Tests
         {
             using (var window = WindowWithTwoResults(FiresportServer.Password))
             {
-                int mark = FiresportServer.Mark;
+                int mark = FiresportServer.Process.Mark;
                 window.Click("buttonExportToFiresport");
 
-                var lines = FiresportServer.Lines(mark, 3);
+                var lines = FiresportServer.Process.Lines(mark, 3);
                 Assert.Equal("/web_personal.php logine: email=" + FiresportServer.Email + " -> logged in", lines[0]);
                 Assert.Matches("^/web_poradatel.php addv: idres=1 kde=5187 kategor=1 Typ=1 kdou=A kolo=1 osoba=0 cas1=1800 cas2=1700 kporadi=1 sosbor=66648 cas=1800 kbody=10 -> stored result [0-9]+$", lines[1]);
                 Assert.Matches("^/web_poradatel.php addv: idres=1 kde=5187 kategor=1 Typ=1 kdou=A kolo=1 osoba=0 cas1=0 cas2=0 kporadi=2 sosbor=138746 cas=0 kbody=9 -> stored result [0-9]+$", lines[2]);
@@ -90,10 +90,10 @@ namespace Timer.Tests
         {
             using (var window = WindowWithTwoResults("spatne"))
             {
-                int mark = FiresportServer.Mark;
+                int mark = FiresportServer.Process.Mark;
                 window.Click("buttonExportToFiresport");
 
-                Assert.Equal(new[] { "/web_personal.php logine: email=" + FiresportServer.Email + " -> login failed" }, FiresportServer.Lines(mark, 2));
+                Assert.Equal(new[] { "/web_personal.php logine: email=" + FiresportServer.Email + " -> login failed" }, FiresportServer.Process.Lines(mark, 2));
                 Assert.Equal(new[] { "Chybně zadané přihlašovací údaje pro portál firesport. Prosím přejděte do sekce nastavení a vyplněte přihlašovací údaje." }, window.Messages);
             }
         }
@@ -105,12 +105,12 @@ namespace Timer.Tests
             FiresportServer.Start();
             FiresportConnector connector = FiresportConnector.GetInstance("kolinskaliga");
             Assert.Equal(new[] { "5123 Memoriál Josefa Nováka Klučov" }, connector.GetCompetions(2025).Select(c => c.id + " " + c.name + " " + c.place));
-            int mark = FiresportServer.Mark;
+            int mark = FiresportServer.Process.Mark;
             connector.AddResult(5123, 1, 1, 1800, 1750, 1, 66648, 10, "A");
             Assert.Throws<InvalidCastException>(() => connector.Login(FiresportServer.Email, "spatne"));
             connector.Login(FiresportServer.Email, FiresportServer.Password);
             connector.AddResult(5123, 1, 1, 1800, 1750, 1, 66648, 10, "A");
-            string id = Regex.Match(FiresportServer.Lines(mark, 4)[3], "stored result ([0-9]+)$").Groups[1].Value;
+            string id = Regex.Match(FiresportServer.Process.Lines(mark, 4)[3], "stored result ([0-9]+)$").Groups[1].Value;
             connector.EditResult(int.Parse(id), 1700, 1650, 2, 66648, 9, 9, "A");
             connector.SetResultToLig(5123, int.Parse(id), true);
             connector.DeleteResult(5123, int.Parse(id));
@@ -130,7 +130,7 @@ namespace Timer.Tests
                 "/web_vysledky.php neliga: ids=5123 idv=" + id + " -> unknown result " + id,
                 "/web_vysledky.php feditvysledky: soubor=1;A;18.00 ids=5123 aeids=5123 -> kept 9 characters for competition 5123",
                 "/web_vysledky.php fvyssoubor: teidk=1 typ=1 kolo=1 ids=5123 aeids=5123 soubor=1;A;17.50 -> kept 9 characters for competition 5123",
-                "/web_vysledky.php fvysaktual: ids=5123 aeids=5123 -> loaded 9 characters into the results of competition 5123" }, FiresportServer.Lines(mark, 11));
+                "/web_vysledky.php fvysaktual: ids=5123 aeids=5123 -> loaded 9 characters into the results of competition 5123" }, FiresportServer.Process.Lines(mark, 11));
         }
 #pragma warning restore 618
     }

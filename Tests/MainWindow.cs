@@ -116,8 +116,10 @@ namespace Timer.Tests
             }
         }
 
+        /// <summary>Closes the window; its read loop, which runs on, lets go of the serial port.</summary>
         public void Dispose()
         {
+            typeof(Controler).GetField("_serialComunicator", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Controler, null);
             Controler.isMock = false;
             _dialogTimer.Dispose();
             Form.Dispose();

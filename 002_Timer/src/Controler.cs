@@ -87,6 +87,9 @@ namespace Timer
                         {
                             _serialComunicator.Reset();
                             _isResetThread = false;
+                            // The next reading still answers a request sent before #RST, so it
+                            // is skipped too, even if a reading in flight took ResetTimer's skip.
+                            _isReseted = true;
                         }
 
                         // Read throws NullReferenceException while no port is open, as before
