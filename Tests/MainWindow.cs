@@ -18,7 +18,6 @@ namespace Timer.Tests
     {
         public readonly Main Form;
         public readonly List<string> Messages = new List<string>();
-        public DialogResult Answer = DialogResult.OK;
         /// <summary>Called for each FormEditResult that opens; it must close the dialog.</summary>
         public Action<FormEditResult> EditResult;
         private readonly System.Windows.Forms.Timer _dialogTimer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -111,7 +110,7 @@ namespace Timer.Tests
                     continue;
                 }
                 Messages.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
-                dialog.DialogResult = Answer;
+                dialog.DialogResult = DialogResult.OK;
                 dialog.Close();
             }
         }
