@@ -11,19 +11,6 @@ namespace Timer.Tests
     {
         private const string NoDevice = "Na vybraném portu se nepodařilo připojít k časomíře. Prosím zkuste vybrat jíný port";
 
-        private static MainWindow ConnectedWindowWithClosedMen(int trackCount)
-        {
-            var window = new MainWindow();
-            window.Get<NumericUpDown>("numericUpDownNumberTrackCount").Value = trackCount;
-            window.Click("buttonSetSetings");
-            Assert.Equal(new[] { "Nastavení bylo uloženo" }, window.Messages);
-            window.Click("buttonSetManMock");
-            window.Get<ComboBox>("comboBoxCloseCategoriesGroup").SelectedValue = 1;
-            window.Click("buttonCloseCategory");
-            window.Messages.Clear();
-            return window;
-        }
-
         [Fact]
         public void SaveSettingsOpensPortOnlyWhereDeviceAnswers()
         {
@@ -47,7 +34,7 @@ namespace Timer.Tests
         public void LiveTimesShowReadingsFinalTimeGoesToFirstTeamAndResetStartsNextRun()
         {
             using (var device = new TimerDevice("x,x", "1500,2100", "1800,1200"))
-            using (var window = ConnectedWindowWithClosedMen(2))
+            using (var window = MainWindow.Prepared(2, 2, 1))
             {
                 var first = window.Items("listBoxFirstTrack");
                 var second = window.Items("listBoxSecondTrack");
@@ -75,7 +62,7 @@ namespace Timer.Tests
         public void SeveralTracksGoToTheirOwnLabelsAndLists()
         {
             using (var device = new TimerDevice("x,x,x,x,x,x", "1500,2100,1800,x,1700,1600"))
-            using (var window = ConnectedWindowWithClosedMen(3))
+            using (var window = MainWindow.Prepared(3, 2, 1))
             {
                 var first = window.Items("listBoxFirstTrack");
                 var second = window.Items("listBoxSecondTrack");
@@ -95,7 +82,7 @@ namespace Timer.Tests
         public void InvalidAttemptDuringDeviceRun()
         {
             using (var device = new TimerDevice("x,x"))
-            using (var window = ConnectedWindowWithClosedMen(2))
+            using (var window = MainWindow.Prepared(2, 2, 1))
             {
                 var first = window.Items("listBoxFirstTrack");
                 window.WaitFor(() => window.Get<Label>("labelTimeFirstTrackLeft").Text != "0:00.00");

@@ -55,7 +55,7 @@ namespace Timer.Tests
 
         private static MainWindow WindowWithTwoResults(string password)
         {
-            var window = MainWindow.OnOneTrack(1);
+            var window = MainWindow.Prepared(1, 1, 1);
             window.Get<TextBox>("textBoxFiresportLogin").Text = FiresportServer.Email;
             window.Get<TextBox>("textBoxFiresportPassword").Text = password;
             window.Get<NumericUpDown>("numericUpDownFiresportYear").Value = 2026;

@@ -32,14 +32,14 @@ namespace Timer.Tests
         }
 
         /// <summary>
-        /// One track and one round, so the runs take the starting list in order; men and one
-        /// association's teams are presented and the groups closed in the order given.
+        /// Settings saved with the given track and round counts, the men's and one association's
+        /// mock teams presented, and the groups closed in the order given.
         /// </summary>
-        public static MainWindow OnOneTrack(params int[] groups)
+        public static MainWindow Prepared(int trackCount, int roundCount, params int[] groups)
         {
             var window = new MainWindow();
-            window.Get<NumericUpDown>("numericUpDownNumberTrackCount").Value = 1;
-            window.Get<NumericUpDown>("numericUpDownRoundCount").Value = 1;
+            window.Get<NumericUpDown>("numericUpDownNumberTrackCount").Value = trackCount;
+            window.Get<NumericUpDown>("numericUpDownRoundCount").Value = roundCount;
             window.Click("buttonSetSetings");
             window.Click("buttonSetManMock");
             window.Click("buttonSetOneAssociationMock");

@@ -23,7 +23,7 @@ namespace Timer.Tests
         [Fact]
         public void ResultsShowRankPerCategoryFilterAndEditDialogStoresNewTimes()
         {
-            using (var window = MainWindow.OnOneTrack(2, 1))
+            using (var window = MainWindow.Prepared(1, 1, 2, 1))
             {
                 var starting = StartingTeams(window).Skip(1).ToArray();
                 window.Run(19000, 19990);
@@ -69,7 +69,7 @@ namespace Timer.Tests
         [Fact]
         public void PointsCountDownFromStartingPointsToOneAtRankTen()
         {
-            using (var window = MainWindow.OnOneTrack(1))
+            using (var window = MainWindow.Prepared(1, 1, 1))
             {
                 for (int run = 0; run < 11; run++)
                     window.Run(15000 + run * 100, 14000);
@@ -82,7 +82,7 @@ namespace Timer.Tests
         [Fact]
         public void ExportToCsvWritesHeaderAndOneRowPerTeamToDesktop()
         {
-            using (var window = MainWindow.OnOneTrack(1))
+            using (var window = MainWindow.Prepared(1, 1, 1))
             {
                 window.Click("buttonExportToCSV");
                 Assert.Equal("Nejsou žádné výsledky k exortu do CSV.", window.Messages.Single());

@@ -7,16 +7,6 @@ namespace Timer.Tests
 {
     public class TimingTests
     {
-        private static MainWindow WindowWithClosedMen()
-        {
-            var window = new MainWindow();
-            window.Click("buttonSetManMock");
-            window.Get<ComboBox>("comboBoxCloseCategoriesGroup").SelectedValue = 1;
-            window.Click("buttonCloseCategory");
-            window.Messages.Clear();
-            return window;
-        }
-
         private static DataRow SingleResult(MainWindow window)
         {
             return window.Controler.GetDataTableResults().Rows.Cast<DataRow>().Single();
@@ -25,7 +15,7 @@ namespace Timer.Tests
         [Fact]
         public void GeneratedTimesCountUpAndFinalTimeGoesToFirstTeamThenNextTrack()
         {
-            using (var window = WindowWithClosedMen())
+            using (var window = MainWindow.Prepared(2, 2, 1))
             {
                 var first = window.Items("listBoxFirstTrack");
                 var second = window.Items("listBoxSecondTrack");
@@ -56,7 +46,7 @@ namespace Timer.Tests
         [Fact]
         public void InvalidAttemptNeedsRunningTimerAndWritesInvalidResultForFirstTeam()
         {
-            using (var window = WindowWithClosedMen())
+            using (var window = MainWindow.Prepared(2, 2, 1))
             {
                 var first = window.Items("listBoxFirstTrack");
                 window.Click("buttonFirstTrackInvalid");
@@ -91,13 +81,8 @@ namespace Timer.Tests
         [Fact]
         public void WithThreeTracksRunAfterInvalidAttemptOnTrackTwoGoesToTrackThree()
         {
-            using (var window = new MainWindow())
+            using (var window = MainWindow.Prepared(3, 2, 1))
             {
-                window.Get<NumericUpDown>("numericUpDownNumberTrackCount").Value = 3;
-                window.Click("buttonSetSetings");
-                window.Click("buttonSetManMock");
-                window.Get<ComboBox>("comboBoxCloseCategoriesGroup").SelectedValue = 1;
-                window.Click("buttonCloseCategory");
                 var second = window.Items("listBoxSecondTrack");
                 var third = window.Items("listBoxThirdTrack");
 
