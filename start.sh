@@ -3,6 +3,8 @@
 # 127.0.0.1:8765 and the timer device on COM10 (port 10, the default in Nastavení), with the
 # serial-line shim preloaded. The device's runs may be given as arguments (see
 # stubs/timer_device.py). Needs an X display; the stand-ins stop when the program closes.
+# The CSV export writes to the Desktop folder, which Mono takes from XDG_DESKTOP_DIR, then
+# user-dirs.dirs, then ~/Desktop; a Windows desktop always has it, so it is made here if missing.
 set -euo pipefail
 cd "$(dirname "$0")"
 runs=("$@")
@@ -13,5 +15,6 @@ out=002_Timer/bin/Debug/net48
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 python3 stubs/firesport_server.py --port 8765 &
 python3 stubs/timer_device.py --port 10 --dir "$out" "${runs[@]}" &
+([ -n "${XDG_DESKTOP_DIR:-}" ] || . "${XDG_CONFIG_HOME:-$HOME/.config}/user-dirs.dirs" 2>/dev/null || true; mkdir -p "${XDG_DESKTOP_DIR:-$HOME/Desktop}")
 cd "$out"
 FIRESPORT_ENDPOINT=http://127.0.0.1:8765 LD_PRELOAD="$OLDPWD/stubs/serial_shim.so" MONO_IOMAP=all mono Timer.exe
