@@ -25,7 +25,8 @@ namespace Timer.Tests
             using (var window = new MainWindow())
             {
                 window.Click("buttonSetSetings");
-                Assert.Equal(new[] { "Nastavení bylo uloženo" }, window.Messages);
+                window.Click("buttonSetSetings");
+                Assert.Equal(new[] { "Nastavení bylo uloženo", "Nastavení bylo uloženo" }, window.Messages);
                 window.WaitFor(() => window.Get<Label>("labelTimeFirstTrackLeft").Text != "0:00.00");
             }
         }
@@ -106,6 +107,13 @@ namespace Timer.Tests
                 serial.Reset();
                 serial.Write("#STATUS\n");
                 Assert.Equal(new[] { "run 2: 900,x", "unknown line b'#STATUS'" }, device.Lines(mark, 2));
+
+                using (var other = new StubProcess("timer_device.py", "--port 11 700,x"))
+                {
+                    SerialComunicator.GetInstance("COM11", 9600).Reset();
+                    Assert.Equal(new[] { "run 1: 700,x", "run 2: 700,x" }, other.Lines(0, 2));
+                }
+                File.Delete("COM11");
             }
         }
     }

@@ -111,7 +111,7 @@ namespace Timer.Tests
             connector.Login(FiresportServer.Email, FiresportServer.Password);
             connector.AddResult(5123, 1, 1, 1800, 1750, 1, 66648, 10, "A");
             string id = Regex.Match(FiresportServer.Process.Lines(mark, 4)[3], "stored result ([0-9]+)$").Groups[1].Value;
-            connector.EditResult(int.Parse(id), 1700, 1650, 2, 66648, 9, 9, "A");
+            connector.EditResult(int.Parse(id), 1700, 1650, 2, 66648, 9, 9, "B");
             connector.SetResultToLig(5123, int.Parse(id), true);
             connector.DeleteResult(5123, int.Parse(id));
             connector.SetResultToLig(5123, int.Parse(id), false);
@@ -124,7 +124,7 @@ namespace Timer.Tests
                 "/web_personal.php logine: email=" + FiresportServer.Email + " -> login failed",
                 "/web_personal.php logine: email=" + FiresportServer.Email + " -> logged in",
                 "/web_poradatel.php addv: idres=1 kde=5123 kategor=1 Typ=1 kdou=A kolo=1 osoba=0 cas1=1800 cas2=1750 kporadi=1 sosbor=66648 cas=1800 kbody=10 -> stored result " + id,
-                "/web_vysledky.php ediv: ikolo=1 kporadi=2 kdruzstvo=2 typid=66648 cas1=1700 cas2=1650 cas=1700 kbody=9 pbody=9 osoba=0 kidv=" + id + " -> edited result " + id,
+                "/web_vysledky.php ediv: ikolo=1 kporadi=2 kdruzstvo=B typid=66648 cas1=1700 cas2=1650 cas=1700 kbody=9 pbody=9 osoba=0 kidv=" + id + " -> edited result " + id,
                 "/web_vysledky.php anoliga: ids=5123 idv=" + id + " -> result " + id + " in league: ano",
                 "/web_vysledky.php delv: ids=5123 idv=" + id + " -> deleted result " + id,
                 "/web_vysledky.php neliga: ids=5123 idv=" + id + " -> unknown result " + id,

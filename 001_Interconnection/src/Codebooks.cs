@@ -57,20 +57,18 @@ namespace Interconnection
         {
             IDictionary<int, Association> codebook = new Dictionary<int, Association>();
 
-            // The reader is never disposed, so the file stays open until finalization.
-            StreamReader file = new StreamReader(fileName);
+            using (StreamReader file = new StreamReader(fileName))
+                while (!file.EndOfStream)
+                {
+                    string line = file.ReadLine();
+                    string[] lineItems = line.Split(';');
 
-            while (!file.EndOfStream)
-            {
-                string line = file.ReadLine();
-                string[] lineItems = line.Split(';');
+                    Association association = new Association();
+                    association.name = lineItems[1];
+                    association.district = lineItems[2];
 
-                Association association = new Association();
-                association.name = lineItems[1];
-                association.district = lineItems[2];
-
-                codebook.Add(Convert.ToInt32(lineItems[0]), association);
-            }
+                    codebook.Add(Convert.ToInt32(lineItems[0]), association);
+                }
 
             return codebook;
         }
@@ -79,24 +77,23 @@ namespace Interconnection
         {
             IDictionary<int, Category> codebook = new Dictionary<int, Category>();
 
-            StreamReader file = new StreamReader(fileName);
-
-            while (!file.EndOfStream)
-            {
-                string line = file.ReadLine();
-                string[] lineItems = line.Split(';');
-                // Only rows whose first column is exactly "Y" are loaded:
-                // Y;id;name;groupId;groupName;disciplineId.
-                if (lineItems[0] == "Y")
+            using (StreamReader file = new StreamReader(fileName))
+                while (!file.EndOfStream)
                 {
-                    Category category = new Category();
-                    category.name = lineItems[2];
-                    category.groupId = Convert.ToInt32(lineItems[3]);
-                    category.groupName = lineItems[4];
-                    category.disciplineId = Convert.ToInt32(lineItems[5]);
-                    codebook.Add(Convert.ToInt32(lineItems[1]), category);
+                    string line = file.ReadLine();
+                    string[] lineItems = line.Split(';');
+                    // Only rows whose first column is exactly "Y" are loaded:
+                    // Y;id;name;groupId;groupName;disciplineId.
+                    if (lineItems[0] == "Y")
+                    {
+                        Category category = new Category();
+                        category.name = lineItems[2];
+                        category.groupId = Convert.ToInt32(lineItems[3]);
+                        category.groupName = lineItems[4];
+                        category.disciplineId = Convert.ToInt32(lineItems[5]);
+                        codebook.Add(Convert.ToInt32(lineItems[1]), category);
+                    }
                 }
-            }
 
             return codebook;
         }
@@ -107,36 +104,36 @@ namespace Interconnection
         private IList<string> GetLeagues(string fileName)
         {
             IList<string> codebook = new List<string>();
-            StreamReader file = new StreamReader(fileName);
-            while (!file.EndOfStream)
-            {
-                string line = file.ReadLine();
-                string[] lineItems = line.Split(';');
-                if (lineItems[0] == "Y")
+            using (StreamReader file = new StreamReader(fileName))
+                while (!file.EndOfStream)
                 {
-                    codebook.Add(lineItems[1]);
+                    string line = file.ReadLine();
+                    string[] lineItems = line.Split(';');
+                    if (lineItems[0] == "Y")
+                    {
+                        codebook.Add(lineItems[1]);
+                    }
                 }
-            }
             return codebook;
         }
 
         private IDictionary<int, TimerType> GetTypeTimers(string fileName)
         {
             IDictionary<int, TimerType> codebook = new Dictionary<int, TimerType>();
-            StreamReader file = new StreamReader(fileName);
-            while (!file.EndOfStream)
-            {
-                string line = file.ReadLine();
-                string[] lineItems = line.Split(';');
-                // Rows are Y;id;name;baudRate, for example Y;2;T;9600 gives id 2 at 9600 baud.
-                TimerType timerType = new TimerType();
-                if (lineItems[0] == "Y")
+            using (StreamReader file = new StreamReader(fileName))
+                while (!file.EndOfStream)
                 {
-                    timerType.name = lineItems[2];
-                    timerType.baudRate = Convert.ToInt32(lineItems[3]);
-                    codebook.Add(Convert.ToInt32(lineItems[1]), timerType);
+                    string line = file.ReadLine();
+                    string[] lineItems = line.Split(';');
+                    // Rows are Y;id;name;baudRate, for example Y;2;T;9600 gives id 2 at 9600 baud.
+                    TimerType timerType = new TimerType();
+                    if (lineItems[0] == "Y")
+                    {
+                        timerType.name = lineItems[2];
+                        timerType.baudRate = Convert.ToInt32(lineItems[3]);
+                        codebook.Add(Convert.ToInt32(lineItems[1]), timerType);
+                    }
                 }
-            }
             return codebook;
         }
 

@@ -33,6 +33,8 @@ namespace Interconnection
 
         private void SetVariables(string domain)
         {
+            _client?.Dispose();
+            _handler?.Dispose();
             _endPoint = CreateEndPoint(domain);
             _baseAddress = new Uri(_endPoint);
             _cookieContainer = new CookieContainer();
@@ -164,7 +166,7 @@ namespace Interconnection
             {
             new KeyValuePair<string, string>("ikolo", "1"),
             new KeyValuePair<string, string>("kporadi", order.ToString()),
-            new KeyValuePair<string, string>("kdruzstvo", order.ToString()),
+            new KeyValuePair<string, string>("kdruzstvo", teamName),
             new KeyValuePair<string, string>("typid", associationId.ToString()),
             new KeyValuePair<string, string>("cas1", firstTime.ToString()),
             new KeyValuePair<string, string>("cas2", secondTime.ToString()),

@@ -31,8 +31,6 @@ namespace Interconnection
             }
             else
             {
-                // Changing PortName while the port is open throws, so a later call with another
-                // port name fails.
                 ChangeSettigns(portName, baudRate);
             }
             return instance;
@@ -40,7 +38,14 @@ namespace Interconnection
 
         private static void ChangeSettigns(string portName, int baudRate)
         {
-            instance._port.PortName = portName;
+            // PortName can't be set on an open port, so a port of another name is opened anew in
+            // its place, and the old one is closed only once the new one is open.
+            if (instance._port.PortName != portName)
+            {
+                SerialPort oldPort = instance._port;
+                instance._port = new SerialComunicator(portName, baudRate)._port;
+                oldPort.Close();
+            }
             instance._port.BaudRate = baudRate;
         }
 
