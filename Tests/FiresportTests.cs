@@ -39,6 +39,10 @@ namespace Timer.Tests
         {
             using (var window = new MainWindow())
             {
+                window.Get<ListBox>("listBoxFiresportCompetition").SelectedIndex = -1;
+                window.Click("buttonSetSetings");
+                Assert.Equal("Nastavení bylo uloženo", window.Messages.Last());
+
                 window.Get<TextBox>("textBoxFiresportLogin").Text = FiresportServer.Email;
                 window.Get<TextBox>("textBoxFiresportPassword").Text = FiresportServer.Password;
                 window.Get<ComboBox>("comboBoxFiresportLeague").SelectedIndex = 1;
@@ -53,14 +57,20 @@ namespace Timer.Tests
             }
         }
 
-        private static MainWindow WindowWithTwoResults(string password)
+        private static MainWindow LoggedIn(string password, int roundCount)
         {
-            var window = MainWindow.Prepared(1, 1, 1);
+            var window = MainWindow.Prepared(1, roundCount, 1);
             window.Get<TextBox>("textBoxFiresportLogin").Text = FiresportServer.Email;
             window.Get<TextBox>("textBoxFiresportPassword").Text = password;
             window.Get<NumericUpDown>("numericUpDownFiresportYear").Value = 2026;
             window.Get<ListBox>("listBoxFiresportCompetition").SelectedValue = 5187;
             window.Click("buttonSetSetings");
+            return window;
+        }
+
+        private static MainWindow WindowWithTwoResults(string password)
+        {
+            var window = LoggedIn(password, 1);
             window.Run(18000, 17000);
             window.Run(16500, 16000, "2");
             window.Click("buttonFirstTrackInvalid");
@@ -82,6 +92,30 @@ namespace Timer.Tests
                 Assert.Matches("^/web_poradatel.php addv: idres=1 kde=5187 kategor=1 Typ=1 kdou=A kolo=1 osoba=0 cas1=0 cas2=0 kporadi=2 sosbor=138746 cas=0 kbody=9 -> stored result [0-9]+$", lines[2]);
                 Assert.Equal(3, lines.Count);
                 Assert.Equal(new[] { "Výsledky byly nahrány na portál firesport." }, window.Messages);
+            }
+        }
+
+        [Fact]
+        public void ExportToFiresportSendsFastestValidAttemptWhenAFasterOneIsInvalid()
+        {
+            using (var window = LoggedIn(FiresportServer.Password, 2))
+            {
+                int teams = window.Items("listBoxFirstTrack").Count / 2 - 1;
+                window.Run(15000, 15500);
+                for (int run = 1; run < teams; run++)
+                    window.Run(18000, 18000);
+                window.Run(16000, 17000);
+                window.EditResult = dialog =>
+                {
+                    ((CheckBox)dialog.Controls.Find("checkBoxFirstRoundValid", true).Single()).Checked = false;
+                    ((Button)dialog.Controls.Find("buttonOK", true).Single()).PerformClick();
+                };
+                window.Controler.GetDataTableResults();
+                window.Controler.OpenDetailResult(0);
+
+                int mark = FiresportServer.Process.Mark;
+                window.Click("buttonExportToFiresport");
+                Assert.Matches("^/web_poradatel.php addv: idres=1 kde=5187 kategor=1 Typ=1 kdou=A kolo=1 osoba=0 cas1=1600 cas2=1700 kporadi=1 sosbor=66648 cas=1700 kbody=10 -> stored result [0-9]+$", FiresportServer.Process.Lines(mark, 2)[1]);
             }
         }
 

@@ -51,8 +51,10 @@ namespace Timer.Tests
                 {
                     Assert.Equal(starting[2], dialog.Controls.Find("labelDescription", true).Single().Text);
                     Assert.False(dialog.Controls.Find("numericUpDownSecondRoundLeft", true).Single().Enabled);
-                    ((NumericUpDown)dialog.Controls.Find("numericUpDownFirstRoundLeft", true).Single()).Value = 1420;
                     ((NumericUpDown)dialog.Controls.Find("numericUpDownFirstRoundRight", true).Single()).Value = 1510;
+                    Assert.Equal("0:15.10", dialog.Controls.Find("labelFirstRoundRightResult", true).Single().Text);
+                    Assert.True(((CheckBox)dialog.Controls.Find("checkBoxFirstRoundValid", true).Single()).Checked);
+                    ((NumericUpDown)dialog.Controls.Find("numericUpDownFirstRoundLeft", true).Single()).Value = 1420;
                     ((CheckBox)dialog.Controls.Find("checkBoxFirstRoundValid", true).Single()).Checked = true;
                     ((Button)dialog.Controls.Find("buttonOK", true).Single()).PerformClick();
                 };

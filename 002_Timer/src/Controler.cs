@@ -269,9 +269,9 @@ namespace Timer
             {
                 objArr[1] = new Time(Convert.ToInt32(parsedData[3]), parsedData[4], Convert.ToInt32(parsedData[5]), parsedData[6]); //dráha má index posunutý o jednu, takže index 0 je řetězec parsedData
                 objArr[2] = new Time(Convert.ToInt32(parsedData[7]), parsedData[8], Convert.ToInt32(parsedData[9]), parsedData[10]); //dráha má index posunutý o jednu, takže index 0 je řetězec parsedData
-                // The third track's fields appear only in longer messages; with 17 or fewer fields
+                // The third track's fields appear only in longer messages; with 18 or fewer fields
                 // it is left as an empty Time.
-                if (parsedData.Length > 17)
+                if (parsedData.Length > 18)
                     objArr[3] = new Time(Convert.ToInt32(parsedData[15]), parsedData[16], Convert.ToInt32(parsedData[17]), parsedData[18]);
                 else
                     objArr[3] = new Time();

@@ -21,11 +21,12 @@ namespace Timer
             firesportConnector.Login(settings.firesportLogin, settings.firesportPassword);
             foreach (var result in lResults)
             {
-                // The best attempt is the lowest final time, whether valid or not. FirstOrDefault
-                // returns null for an empty lTimes, and the next line would then fail.
-                var bestTime = result.lTimes.OrderBy(item => item.final.time).FirstOrDefault();
-                // If the best attempt is invalid, the left and right times sent are those of a new
-                // Time() rather than the measured ones.
+                // The best attempt is the lowest valid final time, or the lowest final time when no
+                // attempt is valid. FirstOrDefault returns null for an empty lTimes, and the next
+                // line would then fail.
+                var bestTime = result.lTimes.OrderByDescending(item => item.final.isValid).ThenBy(item => item.final.time).FirstOrDefault();
+                // If no attempt is valid, the left and right times sent are those of a new Time()
+                // rather than the measured ones.
                 if(bestTime.final.isValid)
                     firesportConnector.AddResult(settings.firesportCompetitionId, result.firesportCategoryId, result.disciplineId, Time.RemoveMillisecond(bestTime.left.time), Time.RemoveMillisecond(bestTime.right.time), result.order, result.firesportId, result.points, result.name);
                 else
@@ -50,54 +51,52 @@ namespace Timer
             // The timestamp puts the day before the month, and down to seconds, so exports made in
             // the same second overwrite each other.
             path += @"\Výsledky-" + DateTime.Now.ToString("yyyy-dd-M-HH-mm-ss") + ".csv";
-            TextWriter t= new StreamWriter(path, false, Encoding.UTF8);
-            Time FinalTime = null;
-            string strSplits = "";
-            // The number of per-round column groups comes from the first team only. Teams with
-            // more or fewer attempts shift their columns.
-            for (int i = 1; i <= lResults[0].lTimes.Count; i++)
+            using (TextWriter t= new StreamWriter(path, false, Encoding.UTF8))
             {
-                strSplits += i.ToString() + ". kolo platný pokus;" + i.ToString() + ". kolo výsledný čas;" + i.ToString() + ". kolo levý terč;" + i.ToString() + ". kolo pravý terč;";
-            }
-            t.WriteLine("FiresportId;Popis týmu; Kategorie Id;Typ závodu Id;Pořadí;Platný pokus;Výsledný čas;Levý terč;Pravý terč;" + strSplits);
-            foreach (var result in lResults)
-            {
-                // The lowest valid final time is picked first. If no attempt is valid, the row
-                // falls back to the fastest attempt, sorted by final, then left, then right time,
-                // and its result is written as "NP".
-                FinalTime = result.lTimes.Where(item => item.final.isValid).OrderBy(item => item.final.time).FirstOrDefault();
-                if (FinalTime == null)
+                Time FinalTime = null;
+                string strSplits = "";
+                // One per-round column group for each attempt of the team with the most attempts.
+                for (int i = 1; i <= lResults.Max(item => item.lTimes.Count); i++)
                 {
-                    FinalTime = result.lTimes.OrderBy(item => item.final.time).ThenBy(item => item.left.time).ThenBy(item => item.right.time).FirstOrDefault();
-                    strSplits = "false;NP;" + Time.TransformTime(FinalTime.left.time) + ";" + Time.TransformTime(FinalTime.right.time) + ";";
+                    strSplits += i.ToString() + ". kolo platný pokus;" + i.ToString() + ". kolo výsledný čas;" + i.ToString() + ". kolo levý terč;" + i.ToString() + ". kolo pravý terč;";
                 }
-                else
+                t.WriteLine("FiresportId;Popis týmu; Kategorie Id;Typ závodu Id;Pořadí;Platný pokus;Výsledný čas;Levý terč;Pravý terč;" + strSplits);
+                foreach (var result in lResults)
                 {
-                    strSplits = FinalTime.final.isValid.ToString() + ";" + Time.TransformTime(FinalTime.final.time) + ";" + Time.TransformTime(FinalTime.left.time) + ";" + Time.TransformTime(FinalTime.right.time) + ";";
-                }
-                foreach (var time in result.lTimes)
-                {
-                    if (!time.final.isValid)
+                    // The lowest valid final time is picked first. If no attempt is valid, the row
+                    // falls back to the fastest attempt, sorted by final, then left, then right time,
+                    // and its result is written as "NP".
+                    FinalTime = result.lTimes.Where(item => item.final.isValid).OrderBy(item => item.final.time).FirstOrDefault();
+                    if (FinalTime == null)
                     {
-                        strSplits += time.final.isValid.ToString() + ";NP;";
-                        // A target time of 120000 is written as "NP" instead of a formatted time.
-                        if (time.left.time == 120000) strSplits += "NP;";
-                        else strSplits += Time.TransformTime(time.left.time) + ";";
-                        if (time.right.time == 120000) strSplits += "NP;";
-                        else strSplits += Time.TransformTime(time.right.time) + ";";
+                        FinalTime = result.lTimes.OrderBy(item => item.final.time).ThenBy(item => item.left.time).ThenBy(item => item.right.time).FirstOrDefault();
+                        strSplits = "false;NP;" + Time.TransformTime(FinalTime.left.time) + ";" + Time.TransformTime(FinalTime.right.time) + ";";
                     }
                     else
                     {
-                        strSplits += time.final.isValid.ToString() + ";" + Time.TransformTime(time.final.time) + ";" + Time.TransformTime(time.left.time) + ";" + Time.TransformTime(time.right.time) + ";";
+                        strSplits = FinalTime.final.isValid.ToString() + ";" + Time.TransformTime(FinalTime.final.time) + ";" + Time.TransformTime(FinalTime.left.time) + ";" + Time.TransformTime(FinalTime.right.time) + ";";
                     }
+                    foreach (var time in result.lTimes)
+                    {
+                        if (!time.final.isValid)
+                        {
+                            strSplits += time.final.isValid.ToString() + ";NP;";
+                            // A target time of 120000 is written as "NP" instead of a formatted time.
+                            if (time.left.time == 120000) strSplits += "NP;";
+                            else strSplits += Time.TransformTime(time.left.time) + ";";
+                            if (time.right.time == 120000) strSplits += "NP;";
+                            else strSplits += Time.TransformTime(time.right.time) + ";";
+                        }
+                        else
+                        {
+                            strSplits += time.final.isValid.ToString() + ";" + Time.TransformTime(time.final.time) + ";" + Time.TransformTime(time.left.time) + ";" + Time.TransformTime(time.right.time) + ";";
+                        }
+                    }
+                    // The description must contain " - ", and the part after the first separator is
+                    // the team name. Without the separator, index 1 throws.
+                    t.WriteLine(result.firesportId + ";" + result.description.Split(new string[] { " - " }, StringSplitOptions.None)[1] + ";" + result.firesportCategoryId + ";" + result.disciplineId + ";" + result.order + ";" + strSplits);
                 }
-                // The description must contain " - ", and the part after the first separator is
-                // the team name. Without the separator, index 1 throws.
-                t.WriteLine(result.firesportId + ";" + result.description.Split(new string[] { " - " }, StringSplitOptions.None)[1] + ";" + result.firesportCategoryId + ";" + result.disciplineId + ";" + result.order + ";" + strSplits);
             }
-            // Close flushes the UTF-8 writer. An exception before this point leaves the file
-            // unclosed.
-            t.Close();
             MessageBox.Show("Výsledky byly exportováný do " + path);
         }
     }

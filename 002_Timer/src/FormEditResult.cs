@@ -111,8 +111,8 @@ namespace Timer {
         }
 
         /// <summary>
-        /// This and the following handlers are wired to Click rather than ValueChanged. Their label
-        /// and checkbox refresh only when the control is clicked.
+        /// This and the following handlers are wired to ValueChanged, like the one above, so their
+        /// label and checkbox follow a typed time as well as a clicked one.
         /// </summary>
         private void numericUpDownFirstRoundRight_Click(object sender, EventArgs e) {
             SetTimeTarget((int) numericUpDownFirstRoundRight.Value, numericUpDownFirstRoundRight, labelFirstRoundRightResult, checkBoxFirstRoundValid);

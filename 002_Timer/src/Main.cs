@@ -50,8 +50,8 @@ namespace Timer
             // SetSettings.
             controler.settings.currentLeguage = comboBoxFiresportLeague.Text;
             controler.settings.roundCount = (int)numericUpDownRoundCount.Value;
-            // The cast throws if no competition is selected in the list.
-            controler.settings.firesportCompetitionId = (int)listBoxFiresportCompetition.SelectedValue;
+            // With no competition selected in the list, 0 is stored, as for the list's notices.
+            controler.settings.firesportCompetitionId = (int)(listBoxFiresportCompetition.SelectedValue ?? 0);
             // The selected timer type is passed as an int, so comboBoxTypeTimer must be bound with
             // integer values.
             controler.TestConnectionSerialPort((int)comboBoxTypeTimer.SelectedValue);
@@ -227,6 +227,7 @@ namespace Timer
             // which the Font constructor rejects.
             var i = (Size.Width / 6) / 6;
             Font font = new Font("Arial", i);
+            Font oldFont = labelTimeFirstTrackLeft.Font;
             labelTimeFirstTrackLeft.Font = font;
             labelTimeFirstTrackRight.Font = font;
             labelTimeFirstTrackFinal.Font = font;
@@ -238,6 +239,10 @@ namespace Timer
             labelTimeThirdTrackLeft.Font = font;
             labelTimeThirdTrackRight.Font = font;
             labelTimeThirdTrackFinal.Font = font;
+
+            // A label keeps its font when the new one equals it, so the font that the labels no
+            // longer hold is disposed.
+            (labelTimeFirstTrackLeft.Font == font ? oldFont : font).Dispose();
         }
 
         private void buttonCreateDumyStartTeam_Click(object sender, EventArgs e)

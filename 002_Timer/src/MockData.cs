@@ -99,13 +99,13 @@ namespace Timer
             a = GetAssociation(lAssociations, 170518);
             a.name = "Třebovle";
             a.firesportId = 170518;
-            a.dTeam.Add("Mladší Žáci A", new Team { name = "A", firesportCategoryId = 5, firesportId = 170518, countTeamInGroup = 2 });
+            a.dTeam.Add("Mladší Žáci A", new Team { name = "A", firesportCategoryId = 6, firesportId = 170518, countTeamInGroup = 2 });
             a.dTeam.Add("Mladší Žáci B", new Team { name = "B", firesportCategoryId = 6, firesportId = 170518, countTeamInGroup = 2 });
 
             a = GetAssociation(lAssociations, 138754);
             a.name = "Zibohlavy";
             a.firesportId = 138754;
-            a.dTeam.Add("Mladší Žáci A", new Team { name = "A", firesportCategoryId = 5, firesportId = 138754, countTeamInGroup = 2 });
+            a.dTeam.Add("Mladší Žáci A", new Team { name = "A", firesportCategoryId = 6, firesportId = 138754, countTeamInGroup = 2 });
             a.dTeam.Add("Mladší Žáci B", new Team { name = "B", firesportCategoryId = 6, firesportId = 138754, countTeamInGroup = 2 });
 
             a = GetAssociation(lAssociations, 29173);
