@@ -11,7 +11,7 @@ runs=("$@")
 [ ${#runs[@]} -gt 0 ] || runs=(x,x 17250,18010 16480,16950 19120,x 15870,16230)
 dotnet build -v q -nologo
 gcc -shared -fPIC -o stubs/serial_shim.so stubs/serial_shim.c -ldl
-out=002_Timer/bin/Debug/net48
+out=Timer/bin/Debug/net48
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 python3 stubs/firesport_server.py --port 8765 &
 python3 stubs/timer_device.py --port 10 --dir "$out" "${runs[@]}" &
