@@ -21,7 +21,7 @@ namespace Interconnection
         public IDictionary<int, Association> dAssociations { get; set; } = null;
         public IDictionary<int, Category> dCategories { get; set; } = null;
         public IDictionary<int, TimerType> dTypeTimers { get; set; } = null;
-        public IList<string> lLegualages { get; set; } = null;
+        public IList<string> lLeagues { get; set; } = null;
 
         private static Codebooks instance = null;
 
@@ -33,7 +33,7 @@ namespace Interconnection
         {
             dAssociations = GetAssociations("CB_Associations.csv");
             dCategories = GetCategories("CB_Categories.csv");
-            lLegualages = GetLeagues("CB_Leagues.csv");
+            lLeagues = GetLeagues("CB_Leagues.csv");
             dTypeTimers = GetTypeTimers("CB_TypeTimers.csv");
         }
 

@@ -28,7 +28,7 @@ namespace Timer.Tests
                 window.Get<NumericUpDown>("numericUpDownFiresportYear").Value = 2026;
                 int mark = FiresportServer.Process.Mark;
                 window.Get<ComboBox>("comboBoxFiresportLeague").SelectedIndex = 1;
-                Assert.Equal("posazavskaliga", window.Controler.settings.currentLeguage);
+                Assert.Equal("posazavskaliga", window.Controler.settings.currentLeague);
                 Assert.Equal(new[] { "Pohár starosty obce", "Noční útok" }, Competitions(window));
                 Assert.Contains("/web_souteze.php sel: rok=2026 -> 2 competitions", FiresportServer.Process.Lines(mark, 1));
             }
@@ -52,7 +52,7 @@ namespace Timer.Tests
 
                 Settings settings = window.Controler.settings;
                 Assert.Equal(new object[] { FiresportServer.Email, FiresportServer.Password, "posazavskaliga", 5190 },
-                    new object[] { settings.firesportLogin, settings.firesportPassword, settings.currentLeguage, settings.firesportCompetitionId });
+                    new object[] { settings.firesportLogin, settings.firesportPassword, settings.currentLeague, settings.firesportCompetitionId });
                 Assert.Equal("Nastavení bylo uloženo", window.Messages.Last());
             }
         }

@@ -514,7 +514,7 @@ namespace Timer
             comboBoxResultsFiltr.DataSource = _codebooks.GetFiltrResults();
             comboBoxResultsFiltr.SelectedValue = 0;
 
-            comboBoxFiresportLeague.DataSource = _codebooks.lLegualages;
+            comboBoxFiresportLeague.DataSource = _codebooks.lLeagues;
 
             comboBoxTypeTimer.DisplayMember = "value";
             comboBoxTypeTimer.ValueMember = "key";
@@ -544,7 +544,7 @@ namespace Timer
 
         public void SetListBoxCompetition(ListBox listBoxFiresportCompetition, int year)
         {
-            FiresportConnector firesportConnector = FiresportConnector.GetInstance(settings.currentLeguage);
+            FiresportConnector firesportConnector = FiresportConnector.GetInstance(settings.currentLeague);
 
             listBoxFiresportCompetition.DisplayMember = "value";
             listBoxFiresportCompetition.ValueMember = "key";

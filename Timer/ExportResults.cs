@@ -17,7 +17,7 @@ namespace Timer
                 MessageBox.Show("Nejsou žádné výsledky k nahrání na webové stránky firespotr.");
                 return;
             }
-            FiresportConnector firesportConnector = FiresportConnector.GetInstance(settings.currentLeguage);
+            FiresportConnector firesportConnector = FiresportConnector.GetInstance(settings.currentLeague);
             firesportConnector.Login(settings.firesportLogin, settings.firesportPassword);
             foreach (var result in lResults)
             {

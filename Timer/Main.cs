@@ -36,7 +36,7 @@ namespace Timer
             numericUpDownFiresportYear.Value = DateTime.Now.Year;
             // SelectedValue must already be set by SetComboxData, otherwise ToString throws on
             // null.
-            controler.settings.currentLeguage = comboBoxFiresportLeague.SelectedValue.ToString();
+            controler.settings.currentLeague = comboBoxFiresportLeague.SelectedValue.ToString();
             controler.SetListBoxCompetition(listBoxFiresportCompetition, (int)numericUpDownFiresportYear.Value);
         }
 
@@ -48,7 +48,7 @@ namespace Timer
             controler.settings.firesportLogin = textBoxFiresportLogin.Text;
             // The league is stored from the combo's display text here, but from SelectedValue in
             // SetSettings.
-            controler.settings.currentLeguage = comboBoxFiresportLeague.Text;
+            controler.settings.currentLeague = comboBoxFiresportLeague.Text;
             controler.settings.roundCount = (int)numericUpDownRoundCount.Value;
             // With no competition selected in the list, 0 is stored, as for the list's notices.
             controler.settings.firesportCompetitionId = (int)(listBoxFiresportCompetition.SelectedValue ?? 0);
@@ -62,13 +62,13 @@ namespace Timer
         {
             // The league is stored before the list is reloaded, because SetListBoxCompetition
             // reads the current league from settings.
-            controler.settings.currentLeguage = comboBoxFiresportLeague.Text;
+            controler.settings.currentLeague = comboBoxFiresportLeague.Text;
             controler.SetListBoxCompetition(listBoxFiresportCompetition, (int)numericUpDownFiresportYear.Value);
         }
 
         private void comboBoxFiresportLeague_SelectedValueChanged(object sender, EventArgs e)
         {
-            controler.settings.currentLeguage = comboBoxFiresportLeague.Text;
+            controler.settings.currentLeague = comboBoxFiresportLeague.Text;
             controler.SetListBoxCompetition(listBoxFiresportCompetition, (int)numericUpDownFiresportYear.Value);
         }
 

@@ -6,11 +6,11 @@ namespace Timer {
         public string firesportLogin { get; set; }
         public string firesportPassword { get; set; }
         public int firesportCompetitionId { get; set; }
-        public string currentLeguage { get; set; }
+        public string currentLeague { get; set; }
         public int startingPoints { get; set; }
         /// <summary>
         /// Defaults are two tracks, two rounds, port 10 and 10 starting points. Login, password and
-        /// language stay null until set.
+        /// league stay null until set.
         /// </summary>
         public Settings() {
             portNumber = 10;
