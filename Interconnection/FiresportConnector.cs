@@ -217,22 +217,21 @@ namespace Interconnection
             result.EnsureSuccessStatusCode();
 
             HtmlDocument doc = new HtmlDocument();
-            string s = result.Content.ReadAsStringAsync().Result.ToString();
-            doc.LoadHtml(s);
+            doc.LoadHtml(result.Content.ReadAsStringAsync().Result);
             var nodes = doc.DocumentNode.SelectNodes("//html/body//div[1]//div[3]//div[1]//div[2]//div[1]//div[1]//ul//li");
 
             IList<Competion> lComp = new List<Competion>();
+            string name;
             string place;
-            string palceName;
             int compId;
             foreach (var item in nodes)
             {
                 // Each li's first child is a link whose title is passed to Competion as name,
                 // inner text as place, and id taken from the href part after the first '-'.
-                place = item.FirstChild.Attributes.Where(a => a.Name == "title").ToList()[0].Value;
-                palceName = item.FirstChild.FirstChild.InnerHtml;
+                name = item.FirstChild.Attributes.Where(a => a.Name == "title").ToList()[0].Value;
+                place = item.FirstChild.FirstChild.InnerHtml;
                 compId = Convert.ToInt32(item.FirstChild.Attributes.Where(a => a.Name == "href").ToList()[0].Value.Split('-')[1]);
-                lComp.Add(new Competion(compId, place, palceName));
+                lComp.Add(new Competion(compId, name, place));
             }
 
             return lComp;

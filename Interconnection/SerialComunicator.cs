@@ -31,12 +31,12 @@ namespace Interconnection
             }
             else
             {
-                ChangeSettigns(portName, baudRate);
+                ChangeSettings(portName, baudRate);
             }
             return instance;
         }
 
-        private static void ChangeSettigns(string portName, int baudRate)
+        private static void ChangeSettings(string portName, int baudRate)
         {
             // PortName can't be set on an open port, so a port of another name is opened anew in
             // its place, and the old one is closed only once the new one is open.
