@@ -77,7 +77,7 @@ namespace Timer.Tests
                 Assert.Equal("0:01.70", window.Get<Label>("labelTimeThirdTrackFinal").Text);
                 Assert.Equal(second, window.Items("listBoxSecondTrack"));
 
-                object[] thirdTrackCutShort = window.Controler.ParsintTime("4:0:8:1500:8:2100:8:1800:8:1200:8:0:8:0:8:1700:8:1600");
+                object[] thirdTrackCutShort = window.Controler.ParseTime("4:0:8:1500:8:2100:8:1800:8:1200:8:0:8:0:8:1700:8:1600");
                 Assert.Equal(new[] { 2100, 1800, 0 }, thirdTrackCutShort.Skip(1).Cast<Time>().Select(time => time.final.time));
             }
         }

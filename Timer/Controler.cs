@@ -222,13 +222,13 @@ namespace Timer
             {
                 var dupdateLabes = new DelegateUpdateLabes(UpdateLabes);
 
-                var x = ParsintTime(receivedData);
+                var parsedData = ParseTime(receivedData);
 
                 try
                 {
                     // Labels may only be changed on the UI thread, so the update is marshalled
                     // through the form.
-                    _formMain.Invoke(dupdateLabes, x);
+                    _formMain.Invoke(dupdateLabes, parsedData);
                 }
                 catch
                 {
@@ -238,7 +238,7 @@ namespace Timer
             }
         }
 
-        public object[] ParsintTime(string receivedData)
+        public object[] ParseTime(string receivedData)
         {
             // Index 0 holds the raw message and indexes 1 to 3 the tracks, matching the parameter
             // order of DelegateUpdateLabes so the array can be passed straight to Invoke.
@@ -380,7 +380,7 @@ namespace Timer
 
             try
             {
-                var parsedData = ParsintTime(_receivedData);
+                var parsedData = ParseTime(_receivedData);
                 // Re-parses the last received message so the invalid attempt keeps the left and
                 // right times that were valid; the final time is always reset. With no message
                 // yet, parsing throws and the message box is shown.
@@ -864,30 +864,30 @@ namespace Timer
 
             //second forcyklus for order of match in group
             IList<Team> tempTeamList;
-            IDictionary<int, bool> dStratingNumners;
+            IDictionary<int, bool> dStartingNumbers;
 
             for (int i = 1; i <= settings.trackCount; i++)
             {
                 tempTeamList = lTeams.Where(team => team.trackNumber == i).ToList();
 
-                dStratingNumners = new Dictionary<int, bool>();
+                dStartingNumbers = new Dictionary<int, bool>();
                 for (int j = 1; j < tempTeamList.Count + 1; j++)
                 {
-                    dStratingNumners.Add(j, false);
+                    dStartingNumbers.Add(j, false);
                 }
 
                 int order = 1;
-                Team lightTeam = new Team();
+                Team previousTeam = new Team();
                 foreach (var team in tempTeamList)
                 {
-                    if (lightTeam.firesportId == team.firesportId)
+                    if (previousTeam.firesportId == team.firesportId)
                     {
                         // Near the end of the track the gap shrinks to 2; e.g. 6 teams with the
                         // previous one at 3: 3+3 = 6 > 5, so order becomes 5.
-                        if (lightTeam.startingNumber + 3 > tempTeamList.Count - 1)
-                            order = lightTeam.startingNumber + 2;
+                        if (previousTeam.startingNumber + 3 > tempTeamList.Count - 1)
+                            order = previousTeam.startingNumber + 2;
                         else
-                            order = lightTeam.startingNumber + 3;
+                            order = previousTeam.startingNumber + 3;
                     }
                     else
                     {
@@ -900,23 +900,23 @@ namespace Timer
                     }
 
                     // If the wanted number is taken, the next free one is used.
-                    team.startingNumber = GetStartingNumber(ref dStratingNumners, order);
-                    lightTeam = team;
+                    team.startingNumber = GetStartingNumber(ref dStartingNumbers, order);
+                    previousTeam = team;
                 }
             }
 
             return lTeams;
         }
 
-        private int GetStartingNumber(ref IDictionary<int, bool> dStratingNumners, int keyStartingNumber)
+        private int GetStartingNumber(ref IDictionary<int, bool> dStartingNumbers, int keyStartingNumber)
         {
             // Searches upward for a free number; the dictionary holds exactly 1 to track size, so
             // if every number from the start key upward is taken the indexer throws.
             while (true)
             {
-                if (dStratingNumners[keyStartingNumber] == false)
+                if (dStartingNumbers[keyStartingNumber] == false)
                 {
-                    dStratingNumners[keyStartingNumber] = true;
+                    dStartingNumbers[keyStartingNumber] = true;
                     return keyStartingNumber;
                 }
 

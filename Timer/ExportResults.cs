@@ -53,7 +53,7 @@ namespace Timer
             path += @"\Výsledky-" + DateTime.Now.ToString("yyyy-dd-M-HH-mm-ss") + ".csv";
             using (TextWriter t= new StreamWriter(path, false, Encoding.UTF8))
             {
-                Time FinalTime = null;
+                Time bestTime = null;
                 string strSplits = "";
                 // One per-round column group for each attempt of the team with the most attempts.
                 for (int i = 1; i <= lResults.Max(item => item.lTimes.Count); i++)
@@ -66,15 +66,15 @@ namespace Timer
                     // The lowest valid final time is picked first. If no attempt is valid, the row
                     // falls back to the fastest attempt, sorted by final, then left, then right time,
                     // and its result is written as "NP".
-                    FinalTime = result.lTimes.Where(item => item.final.isValid).OrderBy(item => item.final.time).FirstOrDefault();
-                    if (FinalTime == null)
+                    bestTime = result.lTimes.Where(item => item.final.isValid).OrderBy(item => item.final.time).FirstOrDefault();
+                    if (bestTime == null)
                     {
-                        FinalTime = result.lTimes.OrderBy(item => item.final.time).ThenBy(item => item.left.time).ThenBy(item => item.right.time).FirstOrDefault();
-                        strSplits = "false;NP;" + Time.TransformTime(FinalTime.left.time) + ";" + Time.TransformTime(FinalTime.right.time) + ";";
+                        bestTime = result.lTimes.OrderBy(item => item.final.time).ThenBy(item => item.left.time).ThenBy(item => item.right.time).FirstOrDefault();
+                        strSplits = "false;NP;" + Time.TransformTime(bestTime.left.time) + ";" + Time.TransformTime(bestTime.right.time) + ";";
                     }
                     else
                     {
-                        strSplits = FinalTime.final.isValid.ToString() + ";" + Time.TransformTime(FinalTime.final.time) + ";" + Time.TransformTime(FinalTime.left.time) + ";" + Time.TransformTime(FinalTime.right.time) + ";";
+                        strSplits = bestTime.final.isValid.ToString() + ";" + Time.TransformTime(bestTime.final.time) + ";" + Time.TransformTime(bestTime.left.time) + ";" + Time.TransformTime(bestTime.right.time) + ";";
                     }
                     foreach (var time in result.lTimes)
                     {

@@ -115,7 +115,7 @@ namespace Timer {
             this.numericUpDownFirstRoundRight.Name = "numericUpDownFirstRoundRight";
             this.numericUpDownFirstRoundRight.Size = new System.Drawing.Size(132, 31);
             this.numericUpDownFirstRoundRight.TabIndex = 3;
-            this.numericUpDownFirstRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownFirstRoundRight_Click);
+            this.numericUpDownFirstRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownFirstRoundRight_ValueChanged);
             // 
             // labelFirstRound
             // 
@@ -217,7 +217,7 @@ namespace Timer {
             this.numericUpDownSecondRoundRight.Name = "numericUpDownSecondRoundRight";
             this.numericUpDownSecondRoundRight.Size = new System.Drawing.Size(132, 31);
             this.numericUpDownSecondRoundRight.TabIndex = 6;
-            this.numericUpDownSecondRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownSecondRoundRight_Click);
+            this.numericUpDownSecondRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownSecondRoundRight_ValueChanged);
             // 
             // labelSecondRoundRightDescription
             // 
@@ -253,7 +253,7 @@ namespace Timer {
             this.numericUpDownSecondRoundLeft.Name = "numericUpDownSecondRoundLeft";
             this.numericUpDownSecondRoundLeft.Size = new System.Drawing.Size(132, 31);
             this.numericUpDownSecondRoundLeft.TabIndex = 5;
-            this.numericUpDownSecondRoundLeft.ValueChanged += new System.EventHandler(this.numericUpDownSecondRoundLeft_Click);
+            this.numericUpDownSecondRoundLeft.ValueChanged += new System.EventHandler(this.numericUpDownSecondRoundLeft_ValueChanged);
             // 
             // labelThirdRoundRightResult
             // 
@@ -308,7 +308,7 @@ namespace Timer {
             this.numericUpDownThirdRoundRight.Name = "numericUpDownThirdRoundRight";
             this.numericUpDownThirdRoundRight.Size = new System.Drawing.Size(132, 31);
             this.numericUpDownThirdRoundRight.TabIndex = 9;
-            this.numericUpDownThirdRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownThirdRoundRight_Click);
+            this.numericUpDownThirdRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownThirdRoundRight_ValueChanged);
             // 
             // labelThirdRoundRightDescription
             // 
@@ -344,7 +344,7 @@ namespace Timer {
             this.numericUpDownThirdRoundLeft.Name = "numericUpDownThirdRoundLeft";
             this.numericUpDownThirdRoundLeft.Size = new System.Drawing.Size(132, 31);
             this.numericUpDownThirdRoundLeft.TabIndex = 8;
-            this.numericUpDownThirdRoundLeft.ValueChanged += new System.EventHandler(this.numericUpDownThirdRoundLeft_Click);
+            this.numericUpDownThirdRoundLeft.ValueChanged += new System.EventHandler(this.numericUpDownThirdRoundLeft_ValueChanged);
             // 
             // labelFourthRoundRightResult
             // 
@@ -399,7 +399,7 @@ namespace Timer {
             this.numericUpDownFourthRoundRight.Name = "numericUpDownFourthRoundRight";
             this.numericUpDownFourthRoundRight.Size = new System.Drawing.Size(132, 31);
             this.numericUpDownFourthRoundRight.TabIndex = 12;
-            this.numericUpDownFourthRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownFourthRoundRight_Click);
+            this.numericUpDownFourthRoundRight.ValueChanged += new System.EventHandler(this.numericUpDownFourthRoundRight_ValueChanged);
             // 
             // labelFourthRoundRightDescription
             // 
@@ -435,7 +435,7 @@ namespace Timer {
             this.numericUpDownFourthRoundLeft.Name = "numericUpDownFourthRoundLeft";
             this.numericUpDownFourthRoundLeft.Size = new System.Drawing.Size(132, 31);
             this.numericUpDownFourthRoundLeft.TabIndex = 11;
-            this.numericUpDownFourthRoundLeft.ValueChanged += new System.EventHandler(this.numericUpDownFourthRoundLeft_Click);
+            this.numericUpDownFourthRoundLeft.ValueChanged += new System.EventHandler(this.numericUpDownFourthRoundLeft_ValueChanged);
             // 
             // buttonOK
             // 

@@ -110,35 +110,31 @@ namespace Timer {
             SetTimeTarget((int) numericUpDownFirstRoundLeft.Value, numericUpDownFirstRoundLeft, labelFirstRoundLeftResult, checkBoxFirstRoundValid);
         }
 
-        /// <summary>
-        /// This and the following handlers are wired to ValueChanged, like the one above, so their
-        /// label and checkbox follow a typed time as well as a clicked one.
-        /// </summary>
-        private void numericUpDownFirstRoundRight_Click(object sender, EventArgs e) {
+        private void numericUpDownFirstRoundRight_ValueChanged(object sender, EventArgs e) {
             SetTimeTarget((int) numericUpDownFirstRoundRight.Value, numericUpDownFirstRoundRight, labelFirstRoundRightResult, checkBoxFirstRoundValid);
         }
 
-        private void numericUpDownSecondRoundLeft_Click(object sender, EventArgs e) {
+        private void numericUpDownSecondRoundLeft_ValueChanged(object sender, EventArgs e) {
             SetTimeTarget((int)numericUpDownSecondRoundLeft.Value, numericUpDownSecondRoundLeft, labelSecondRoundLeftResult, checkBoxSecondRoundValid);
         }
 
-        private void numericUpDownSecondRoundRight_Click(object sender, EventArgs e) {
+        private void numericUpDownSecondRoundRight_ValueChanged(object sender, EventArgs e) {
             SetTimeTarget((int)numericUpDownSecondRoundRight.Value, numericUpDownSecondRoundRight, labelSecondRoundRightResult, checkBoxSecondRoundValid);
         }
 
-        private void numericUpDownThirdRoundLeft_Click(object sender, EventArgs e) {
+        private void numericUpDownThirdRoundLeft_ValueChanged(object sender, EventArgs e) {
             SetTimeTarget((int)numericUpDownThirdRoundLeft.Value, numericUpDownThirdRoundLeft, labelThirdRoundLeftResult, checkBoxThirdRoundValid);
         }
 
-        private void numericUpDownThirdRoundRight_Click(object sender, EventArgs e) {
+        private void numericUpDownThirdRoundRight_ValueChanged(object sender, EventArgs e) {
             SetTimeTarget((int)numericUpDownThirdRoundRight.Value, numericUpDownThirdRoundRight, labelThirdRoundRightResult, checkBoxThirdRoundValid);
         }
 
-        private void numericUpDownFourthRoundLeft_Click(object sender, EventArgs e) {
+        private void numericUpDownFourthRoundLeft_ValueChanged(object sender, EventArgs e) {
             SetTimeTarget((int)numericUpDownFourthRoundLeft.Value, numericUpDownFourthRoundLeft, labelFourthRoundLeftResult, checkBoxFourthRoundValid);
         }
 
-        private void numericUpDownFourthRoundRight_Click(object sender, EventArgs e) {
+        private void numericUpDownFourthRoundRight_ValueChanged(object sender, EventArgs e) {
             SetTimeTarget((int)numericUpDownFourthRoundRight.Value, numericUpDownFourthRoundRight, labelFourthRoundRightResult, checkBoxFourthRoundValid);
         }
         #endregion

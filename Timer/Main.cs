@@ -112,25 +112,25 @@ namespace Timer
         {
             // The cast assumes the combo is bound to KeyValuePair<int, string> items; with nothing
             // selected, SelectedItem is null and unboxing it throws.
-            var tmp = (KeyValuePair<int, string>)comboBoxCloseCategoriesGroup.SelectedItem;
-            if (controler.IsCategoryClosed(tmp.Key))
+            var groupCategories = (KeyValuePair<int, string>)comboBoxCloseCategoriesGroup.SelectedItem;
+            if (controler.IsCategoryClosed(groupCategories.Key))
             {
                 MessageBox.Show("Kategorie "
-               + tmp.Value.ToString()
+               + groupCategories.Value.ToString()
                + " byla již jednou uzavřena nelze ji už uzavřít znovu.");
             }
             else
             {
                 if (MessageBox.Show("Chystáte se uzavřít kategorii "
-                    + tmp.Value.ToString()
-                    + ". Po uzavření nebude již možné prezentovat týmy pro kategorii " + tmp.Value.ToString()
-                     + ". Opravdu chcete uzavřít kategorii " + tmp.Value.ToString() + "?",
-                    "Uzavření kategorie - " + tmp.Value.ToString(), MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    + groupCategories.Value.ToString()
+                    + ". Po uzavření nebude již možné prezentovat týmy pro kategorii " + groupCategories.Value.ToString()
+                     + ". Opravdu chcete uzavřít kategorii " + groupCategories.Value.ToString() + "?",
+                    "Uzavření kategorie - " + groupCategories.Value.ToString(), MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     // The category is closed before its starting list is written, and both happen
                     // only after the OK answer.
-                    controler.CloseCategories(treeViewCategories, treeViewPrezentation, tmp);      
-                    controler.WriteStartingList(tmp.Key);
+                    controler.CloseCategories(treeViewCategories, treeViewPrezentation, groupCategories);      
+                    controler.WriteStartingList(groupCategories.Key);
                  
                 }
             }
@@ -225,8 +225,8 @@ namespace Timer
             // Font size is a sixth of a sixth of the form width in points, so a 1280-wide form
             // gives Arial at 35; integer division truncates, and a width under 36 gives size 0,
             // which the Font constructor rejects.
-            var i = (Size.Width / 6) / 6;
-            Font font = new Font("Arial", i);
+            var fontSize = (Size.Width / 6) / 6;
+            Font font = new Font("Arial", fontSize);
             Font oldFont = labelTimeFirstTrackLeft.Font;
             labelTimeFirstTrackLeft.Font = font;
             labelTimeFirstTrackRight.Font = font;
