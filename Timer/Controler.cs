@@ -780,7 +780,7 @@ namespace Timer
             }
 
             // Larger groups are placed first so their teams can be spread over the tracks.
-            lMixStartList = lMixStartList.Select(team => team).OrderByDescending(x => x.countTeamInGroup).ToList();
+            lMixStartList = lMixStartList.OrderByDescending(x => x.countTeamInGroup).ToList();
             // MixStartList requires a non-empty list; with no eligible teams, lTeams[0] throws.
             MixStartList(lMixStartList).ToList().ForEach(item => _lStartingList.Add(item));
 

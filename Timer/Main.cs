@@ -116,16 +116,16 @@ namespace Timer
             if (controler.IsCategoryClosed(groupCategories.Key))
             {
                 MessageBox.Show("Kategorie "
-               + groupCategories.Value.ToString()
+               + groupCategories.Value
                + " byla již jednou uzavřena nelze ji už uzavřít znovu.");
             }
             else
             {
                 if (MessageBox.Show("Chystáte se uzavřít kategorii "
-                    + groupCategories.Value.ToString()
-                    + ". Po uzavření nebude již možné prezentovat týmy pro kategorii " + groupCategories.Value.ToString()
-                     + ". Opravdu chcete uzavřít kategorii " + groupCategories.Value.ToString() + "?",
-                    "Uzavření kategorie - " + groupCategories.Value.ToString(), MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    + groupCategories.Value
+                    + ". Po uzavření nebude již možné prezentovat týmy pro kategorii " + groupCategories.Value
+                     + ". Opravdu chcete uzavřít kategorii " + groupCategories.Value + "?",
+                    "Uzavření kategorie - " + groupCategories.Value, MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     // The category is closed before its starting list is written, and both happen
                     // only after the OK answer.

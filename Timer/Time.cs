@@ -85,8 +85,7 @@ namespace Timer {
                 string value = seconds >= 10 ? s + seconds.ToString() : s + "0" + seconds.ToString();
                 value = value + ".";
                 int setiny = (zbytekTisic % 1000) / 10;
-                string v = setiny >= 10 ? value + setiny.ToString() : value + "0" + setiny.ToString();
-                return v;
+                return setiny >= 10 ? value + setiny.ToString() : value + "0" + setiny.ToString();
             }
         }
 
