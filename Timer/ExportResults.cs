@@ -92,9 +92,7 @@ namespace Timer
                             strSplits += time.final.isValid.ToString() + ";" + Time.TransformTime(time.final.time) + ";" + Time.TransformTime(time.left.time) + ";" + Time.TransformTime(time.right.time) + ";";
                         }
                     }
-                    // The description must contain " - ", and the part after the first separator is
-                    // the team name. Without the separator, index 1 throws.
-                    t.WriteLine(result.firesportId + ";" + result.description.Split(new string[] { " - " }, StringSplitOptions.None)[1] + ";" + result.firesportCategoryId + ";" + result.disciplineId + ";" + result.order + ";" + strSplits);
+                    t.WriteLine(result.firesportId + ";" + result.TrimDescription() + ";" + result.firesportCategoryId + ";" + result.disciplineId + ";" + result.order + ";" + strSplits);
                 }
             }
             MessageBox.Show("Výsledky byly exportováný do " + path);
